@@ -26,6 +26,38 @@ namespace Graphics.Objects.ScriptObjects
         {
             m_oControl = thisObject;
         }
+
+        public System.Windows.Controls.ItemCollection Items
+        {
+            get
+            {
+                return ((System.Windows.Controls.ItemsControl)m_oControl.Control).Items;
+            }
+        }
+
+        public int SelectedIndex
+        {
+            get
+            {
+                return ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedIndex;
+            }
+            set
+            {
+                ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedIndex = value;
+            }
+        }
+
+        public Object SelectedValue
+        {
+            get
+            {
+                return ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedValue;
+            }
+            set
+            {
+                ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedValue = value;
+            }
+        }
     }
 
 
