@@ -31,7 +31,7 @@ namespace Graphics.Objects.ScriptObjects
         {
             get
             {
-                return ((System.Windows.Controls.ItemsControl)m_oControl.Control).Items;
+                return ((System.Windows.Controls.ItemsControl)this.m_oControl.Control).Items;
             }
         }
 
@@ -39,11 +39,11 @@ namespace Graphics.Objects.ScriptObjects
         {
             get
             {
-                return ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedIndex;
+                return ((System.Windows.Controls.Primitives.Selector)this.m_oControl.Control).SelectedIndex;
             }
             set
             {
-                ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedIndex = value;
+                ((System.Windows.Controls.Primitives.Selector)this.m_oControl.Control).SelectedIndex = value;
             }
         }
 
@@ -51,11 +51,11 @@ namespace Graphics.Objects.ScriptObjects
         {
             get
             {
-                return ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedValue;
+                return ((System.Windows.Controls.Primitives.Selector)this.m_oControl.Control).SelectedValue;
             }
             set
             {
-                ((System.Windows.Controls.Primitives.Selector)m_oControl.Control).SelectedValue = value;
+                ((System.Windows.Controls.Primitives.Selector)this.m_oControl.Control).SelectedValue = value;
             }
         }
     }

@@ -48,7 +48,7 @@ namespace Kernel.Tag
         }
 
         // expression: a tag's full name, with or without ".Property".
-        public static object Read(string expression)
+        internal static object Read(string expression)
         {
             string[] parts = expression.Split('.', 2);
             RuntimeTag tag = m_oTags[parts[0]];
@@ -56,7 +56,7 @@ namespace Kernel.Tag
         }
 
         // Writes value converted to the type that the tag or property already holds.
-        public static void Write(string expression, ScriptVar value)
+        internal static void Write(string expression, ScriptVar value)
         {
             string[] parts = expression.Split('.', 2);
             RuntimeTag tag = m_oTags[parts[0]];
@@ -78,7 +78,7 @@ namespace Kernel.Tag
         private static ScriptTagWrapper m_oDefault = new ScriptTagWrapper(null);
         private string m_sName;
 
-        public ScriptTagWrapper(string name)
+        private ScriptTagWrapper(string name)
         {
             this.m_sName = name;
         }
