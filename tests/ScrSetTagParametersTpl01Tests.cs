@@ -53,6 +53,12 @@ namespace SmartView.CustomLogic.Tests
             this.m_oScreen.BTInicialVal_MouseUp(null);
             Assert.Equal(7.0, ScreenTagItem.NormalizeRuntimeCall("Level1.InitialValue"));
 
+            RuntimeTag.Add("Operator", "Ana");
+            this.m_oScreen.setScreenTag("Tag", (ScriptTagWrapper)"Tags/Operator");
+            this.Type("TBInicialVal", "Bob");
+            this.m_oScreen.BTInicialVal_MouseUp(null);
+            Assert.Equal("Bob", ScreenTagItem.NormalizeRuntimeCall("Operator.InitialValue"));
+
             this.m_oScreen.setScreenTag("Tag", (ScriptTagWrapper)"Tags/Pump1");
             this.Tick("CBInicialVal", true);
             this.m_oScreen.BTInicialVal_MouseUp(null);

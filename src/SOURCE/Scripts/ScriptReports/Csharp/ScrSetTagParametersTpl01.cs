@@ -1801,6 +1801,8 @@ namespace SmartView.CustomLogic
                 double text;
                 if (SVTagsUF.IsBoolean((string)this.Tag.GetMember(".Name").Value))
                         PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)this.CBInicialVal.IsChecked);
+                else if (SVTagsUF.IsStringOrDateTime((string)this.Tag.GetMember(".Name").Value))
+                        PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)this.TBInicialVal.Text);
                 else
                 {
                         text = System.Convert.ToDouble(this.TBInicialVal.Text);
