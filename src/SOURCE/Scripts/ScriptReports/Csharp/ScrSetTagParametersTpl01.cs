@@ -1726,31 +1726,31 @@ namespace SmartView.CustomLogic
         }
         public void Func____3cf18451_35b9_4a78_a512_e67dac98c4cd(Kernel.Logic.ILogicalUnit sender)
         {
-                string variable;
-                variable = this.NetControl5.SelectedValue.ToString();
-                if ((SVTagsUF.IsNumeric(variable)))
-                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrAlarmTpl01",variable);
-                if (SVTagsUF.IsBoolean(variable))
-                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrAlarmBoolTpl01",variable);
+                string tagName;
+                tagName = this.NetControl5.SelectedValue.ToString();
+                if ((SVTagsUF.IsNumeric(tagName)))
+                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrAlarmTpl01",tagName);
+                if (SVTagsUF.IsBoolean(tagName))
+                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrAlarmBoolTpl01",tagName);
         }
         public void Func____9065e648_9331_4059_ba12_a99ebcf7fad7(Kernel.Logic.ILogicalUnit sender)
         {
-                string variable;
-                variable = this.NetControl5.SelectedValue.ToString();
-                if (SVTagsUF.IsNumeric(variable))
-                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagParameters",variable);
-                if (SVTagsUF.IsBoolean(variable))
-                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagBoolParameters",variable);
-                if (SVTagsUF.IsStringOrDateTime(variable))
-                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagStringDTParameters",variable);
+                string tagName;
+                tagName = this.NetControl5.SelectedValue.ToString();
+                if (SVTagsUF.IsNumeric(tagName))
+                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagParameters",tagName);
+                if (SVTagsUF.IsBoolean(tagName))
+                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagBoolParameters",tagName);
+                if (SVTagsUF.IsStringOrDateTime(tagName))
+                        PHIFunctionLibrary.Libs.SVGraphics.Open("ScrTemplates\\ScrSetTagStringDTParameters",tagName);
         }
         public void BTMin_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string assetName;
-                assetName = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".MinValue");
-                double text;
-                text = System.Convert.ToDouble(this.TBMin.Text);
-                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetName,(ScriptVar)text);
+                string assetPath;
+                assetPath = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".MinValue");
+                double minValue;
+                minValue = System.Convert.ToDouble(this.TBMin.Text);
+                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)minValue);
         }
         public Kernel.Tag.ITagProperty[] GetTagsd83e2d99_37a9_42ce_991d_9f6ad01606ec()
         {
@@ -1771,11 +1771,11 @@ namespace SmartView.CustomLogic
         }
         public void BTMax_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string assetName;
-                assetName = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".MaxValue");
-                double text;
-                text = System.Convert.ToDouble(this.TBMax.Text);
-                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetName,(ScriptVar)text);
+                string assetPath;
+                assetPath = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".MaxValue");
+                double maxValue;
+                maxValue = System.Convert.ToDouble(this.TBMax.Text);
+                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)maxValue);
         }
         public Kernel.Tag.ITagProperty[] GetTags7f541686_7ea6_4a1e_821d_c94b8db5dcfc()
         {
@@ -1798,15 +1798,15 @@ namespace SmartView.CustomLogic
         {
                 string assetPath;
                 assetPath = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".InitialValue");
-                double text;
+                double initialValue;
                 if (SVTagsUF.IsBoolean((string)this.Tag.GetMember(".Name").Value))
                         PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)this.CBInicialVal.IsChecked);
                 else if (SVTagsUF.IsStringOrDateTime((string)this.Tag.GetMember(".Name").Value))
                         PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)this.TBInicialVal.Text);
                 else
                 {
-                        text = System.Convert.ToDouble(this.TBInicialVal.Text);
-                        PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)text);
+                        initialValue = System.Convert.ToDouble(this.TBInicialVal.Text);
+                        PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)initialValue);
                 }
         }
         public Kernel.Tag.ITagProperty[] GetTags8a532d99_9939_4425_b94c_3d848ebc26a5()
@@ -1870,16 +1870,16 @@ namespace SmartView.CustomLogic
         }
         public void BTSimul_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
                 int index;
-                index = text.IndexOf("/");
-                string variable;
-                variable = text.Substring((index + 1));
+                index = tagName.IndexOf("/");
+                string singleName;
+                singleName = tagName.Substring((index + 1));
                 if (this.CBSimul.IsChecked)
-                        PHIFunctionLibrary.Libs.SVTags.StartTagSimulation(variable);
+                        PHIFunctionLibrary.Libs.SVTags.StartTagSimulation(singleName);
                 else
-                        PHIFunctionLibrary.Libs.SVTags.StopTagSimulation(variable);
+                        PHIFunctionLibrary.Libs.SVTags.StopTagSimulation(singleName);
         }
         public Kernel.Tag.ITagProperty[] GetTagsd0fb86d5_1b78_4830_b0cb_1a0c580d1d33()
         {
@@ -1969,9 +1969,9 @@ namespace SmartView.CustomLogic
         {
                 string assetPath;
                 assetPath = (string)(this.Tag.GetMember(".Name").Value + (ScriptVar)".Quality");
-                int text;
-                text = System.Convert.ToInt32(this.TBQual.Text);
-                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)text);
+                int quality;
+                quality = System.Convert.ToInt32(this.TBQual.Text);
+                PHIFunctionLibrary.Libs.SVTags.ChangeTagProperty(assetPath,(ScriptVar)quality);
         }
         public Kernel.Tag.ITagProperty[] GetTagsac31ba23_61b1_4ed0_840c_d068226675e7()
         {
@@ -2007,16 +2007,16 @@ namespace SmartView.CustomLogic
         }
         public void Button4_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string variable;
-                variable = (string)this.Tag.GetMember(".Name").Value;
-                double f3_text;
-                f3_text = double.Parse(this.TextBox8.Text);
-                int f4_text;
-                f4_text = int.Parse(this.TextBox9.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double limit;
+                limit = double.Parse(this.TextBox8.Text);
+                int priority;
+                priority = int.Parse(this.TextBox9.Text);
                 if (this.CheckBox3.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableHi(variable, f3_text, this.TextBox7.Text, f4_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableHi(tagName, limit, this.TextBox7.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableHi(variable);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableHi(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTagsa885d76f_0909_434d_a38c_1d9f3e8b3242()
         {
@@ -2037,16 +2037,16 @@ namespace SmartView.CustomLogic
         }
         public void Button3_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                double f2_text;
-                f2_text = double.Parse(this.TextBox2.Text);
-                int f3_text;
-                f3_text = int.Parse(this.TextBox3.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double limit;
+                limit = double.Parse(this.TextBox2.Text);
+                int priority;
+                priority = int.Parse(this.TextBox3.Text);
                 if (this.CheckBox2.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableLoLo(text, f2_text, this.TextBox1.Text, f3_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableLoLo(tagName, limit, this.TextBox1.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableLoLo(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableLoLo(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTags058b1a02_70d8_4d72_aa5b_5904fd9bc85c()
         {
@@ -2067,16 +2067,16 @@ namespace SmartView.CustomLogic
         }
         public void Button5_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                double f11_text;
-                f11_text = double.Parse(this.TextBox11.Text);
-                int f12_text;
-                f12_text = int.Parse(this.TextBox12.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double limit;
+                limit = double.Parse(this.TextBox11.Text);
+                int priority;
+                priority = int.Parse(this.TextBox12.Text);
                 if (this.CheckBox4.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableHiHi(text, f11_text, this.TextBox10.Text, f12_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableHiHi(tagName, limit, this.TextBox10.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableHiHi(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableHiHi(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTagsbd9893f7_5e80_4efb_a357_09d82914e12f()
         {
@@ -2097,18 +2097,18 @@ namespace SmartView.CustomLogic
         }
         public void Button7_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                double f18_text;
-                f18_text = double.Parse(this.TextBox18.Text);
-                int f20_text;
-                f20_text = int.Parse(this.TextBox20.Text);
-                int f19_text;
-                f19_text = int.Parse(this.TextBox19.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double deadband;
+                deadband = double.Parse(this.TextBox18.Text);
+                int seconds;
+                seconds = int.Parse(this.TextBox20.Text);
+                int priority;
+                priority = int.Parse(this.TextBox19.Text);
                 if (this.CheckBox6.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableFreeze(text, f18_text, f20_text, this.TextBox17.Text, f19_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableFreeze(tagName, deadband, seconds, this.TextBox17.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableFreeze(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableFreeze(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTags1051a4d0_adf1_47ea_977a_473f296d674e()
         {
@@ -2129,16 +2129,16 @@ namespace SmartView.CustomLogic
         }
         public void Button2_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                double f4_text;
-                f4_text = double.Parse(this.TextBox4.Text);
-                int f6_text;
-                f6_text = int.Parse(this.TextBox6.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double limit;
+                limit = double.Parse(this.TextBox4.Text);
+                int priority;
+                priority = int.Parse(this.TextBox6.Text);
                 if (this.CheckBox1.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableLo(text, f4_text, this.TextBox5.Text, f6_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableLo(tagName, limit, this.TextBox5.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableLo(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableLo(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTags8fb72842_30d4_45df_a2aa_492d8d5d348b()
         {
@@ -2159,18 +2159,18 @@ namespace SmartView.CustomLogic
         }
         public void Button6_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                double f14_text;
-                f14_text = double.Parse(this.TextBox14.Text);
-                int f16_text;
-                f16_text = int.Parse(this.TextBox16.Text);
-                int f15_text;
-                f15_text = int.Parse(this.TextBox15.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                double setPoint;
+                setPoint = double.Parse(this.TextBox14.Text);
+                int deviation;
+                deviation = int.Parse(this.TextBox16.Text);
+                int priority;
+                priority = int.Parse(this.TextBox15.Text);
                 if (this.CheckBox5.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableDeviation(text, f14_text, f16_text, this.TextBox13.Text, f15_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableDeviation(tagName, setPoint, deviation, this.TextBox13.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableDeviation(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableDeviation(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTagsf5600f60_e1b3_4363_9ab8_a5dac2920d32()
         {
@@ -2191,16 +2191,16 @@ namespace SmartView.CustomLogic
         }
         public void Button8_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                int f22_text;
-                f22_text = int.Parse(this.TextBox22.Text);
-                int f23_text;
-                f23_text = int.Parse(this.TextBox23.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                int seconds;
+                seconds = int.Parse(this.TextBox22.Text);
+                int priority;
+                priority = int.Parse(this.TextBox23.Text);
                 if (this.CheckBox7.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableWatchDog(text, f22_text, this.TextBox21.Text, f23_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableWatchDog(tagName, seconds, this.TextBox21.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableWatchDog(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableWatchDog(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTags983e20e2_534d_4222_9817_850f3f7957c5()
         {
@@ -2221,14 +2221,14 @@ namespace SmartView.CustomLogic
         }
         public void Button1_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                int f300_text;
-                f300_text = int.Parse(this.TextBox300.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                int priority;
+                priority = int.Parse(this.TextBox300.Text);
                 if (this.CheckBox200.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableBooleanFalse(text, this.TextBox100.Text, f300_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableBooleanFalse(tagName, this.TextBox100.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableBooleanFalse(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableBooleanFalse(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTagsb86b714d_b151_40ad_a6f6_6d56b4d069a6()
         {
@@ -2249,14 +2249,14 @@ namespace SmartView.CustomLogic
         }
         public void Button9_MouseUp(Kernel.Logic.ILogicalUnit sender)
         {
-                string text;
-                text = (string)this.Tag.GetMember(".Name").Value;
-                int f600_text;
-                f600_text = int.Parse(this.TextBox600.Text);
+                string tagName;
+                tagName = (string)this.Tag.GetMember(".Name").Value;
+                int priority;
+                priority = int.Parse(this.TextBox600.Text);
                 if (this.CheckBox100.IsChecked == true)
-                        PHIFunctionLibrary.Libs.SVAlarms.EnableBooleanTrue(text, this.TextBox500.Text, f600_text);
+                        PHIFunctionLibrary.Libs.SVAlarms.EnableBooleanTrue(tagName, this.TextBox500.Text, priority);
                 else
-                        PHIFunctionLibrary.Libs.SVAlarms.DisableBooleanTrue(text);
+                        PHIFunctionLibrary.Libs.SVAlarms.DisableBooleanTrue(tagName);
         }
         public Kernel.Tag.ITagProperty[] GetTags4b82e52b_c1dc_4517_83f9_6284b1250fe6()
         {
